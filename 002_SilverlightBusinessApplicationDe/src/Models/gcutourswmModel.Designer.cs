@@ -1,5 +1,16 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("gcutourswmModel", "FK_Bookings_Tours", "Tours", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.Tour), "Bookings", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.Booking), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("gcutourswmModel", "FK_Bookings_Users", "Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.RalsavoUser), "Bookings", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.Booking), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("gcutourswmModel", "FK_Subscriptions_MailingLists", "MailingLists", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.MailingList), "Subscriptions", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.Subscription), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("gcutourswmModel", "FK_Subscriptions_Users", "Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.RalsavoUser), "Subscriptions", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.Subscription), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("gcutourswmModel", "FK__Tours__Packages", "Packages", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.Package), "Tours", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::SilverlightBusinessApplicationDemo.Web.Models.Tour), true)]
+
+#endregion
+
 namespace SilverlightBusinessApplicationDemo.Web.Models
 {
     #region Entities
