@@ -42,12 +42,13 @@ namespace SilverlightBusinessApplicationDemo.Web.Tests
         }
 
         [Theory]
-        [InlineData("password1", "password must contain at least one character that is not a letter or a digit.")]
-        [InlineData("pa#s1", "password must be between 7 and 50 characters long.")]
-        public void AWeakPasswordIsRejectedAndNothingIsStored(string password, string message)
+        [InlineData("ann@example.com", "password1", "password must contain at least one character that is not a letter or a digit.")]
+        [InlineData("ann@example.com", "pa#s1", "password must be between 7 and 50 characters long.")]
+        [InlineData("ann.example.com", "pass#word1", "E-mail is not a valid e-mail address.")]
+        public void ARegistrationBreakingARuleIsRejectedAndNothingIsStored(string email, string password, string message)
         {
             IEnumerable<ValidationResult> errors;
-            Assert.Null(Register("ann_lee", "ann@example.com", password, "Ann Lee", out errors));
+            Assert.Null(Register("ann_lee", email, password, "Ann Lee", out errors));
 
             Assert.Equal(new[] { message }, errors.Select(error => error.ErrorMessage));
             Assert.Null(Membership.GetUser("ann_lee"));
