@@ -27,7 +27,7 @@ namespace System.ServiceModel.DomainServices.Server.ApplicationServices
             {
                 return null;
             }
-            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity(userName), Roles.GetRolesForUser(userName));
+            Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity(userName), null);
             return GetUser();
         }
 
