@@ -32,13 +32,15 @@ namespace SilverlightBusinessApplicationDemo.Web.Tests
         }
 
         [Fact]
-        public void RegisteringATakenUserNameGivesDuplicateUserName()
+        public void RegisteringATakenUserNameOrEmailIsRefused()
         {
             IEnumerable<ValidationResult> errors;
             Register("ann_lee", "ann@example.com", "pass#word1", "Ann Lee", out errors);
 
             Assert.Equal(CreateUserStatus.DuplicateUserName, Register("ann_lee", "another@example.com", "other#word2", "Another Ann", out errors));
             Assert.Equal("Ann Lee", ProfileBase.Create("ann_lee", true).GetPropertyValue("FriendlyName"));
+            Assert.Equal(CreateUserStatus.DuplicateEmail, Register("bob_s", "Ann@Example.com", "pass#word1", "Bob", out errors));
+            Assert.Null(Membership.GetUser("bob_s"));
         }
 
         [Theory]
