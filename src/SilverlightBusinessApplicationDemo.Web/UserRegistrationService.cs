@@ -33,8 +33,6 @@ namespace SilverlightBusinessApplicationDemo.Web
                 ErrorMessageResourceType = typeof(ValidationErrorResources))]
             string password)
         {
-            MembershipCreateStatus createStatus;
-            ProfileBase profile;
             if (user == null)
             {
                 throw new ArgumentNullException("user");
@@ -47,6 +45,7 @@ namespace SilverlightBusinessApplicationDemo.Web
             }
             
             // Create the user
+            MembershipCreateStatus createStatus;
             Membership.CreateUser(user.UserName, password, user.Email, user.Question, user.Answer, true, null, out createStatus);
             if (createStatus != MembershipCreateStatus.Success)
             {
@@ -56,7 +55,7 @@ namespace SilverlightBusinessApplicationDemo.Web
             // Add the new user to the default role
             Roles.AddUserToRole(user.UserName, DefaultRole);
             // Create and save profile info for the new user
-            profile = ProfileBase.Create(user.UserName, true);
+            ProfileBase profile = ProfileBase.Create(user.UserName, true);
             profile.SetPropertyValue("FriendlyName", user.FriendlyName);
             profile.Save();
             
